@@ -58,12 +58,66 @@ namespace BWTE
                 comboBox_Pokemon_5_Unknown.Items.Add(x);
                 comboBox_Pokemon_6_Unknown.Items.Add(x);
                 comboBox_Unknown.Items.Add(x);
+                comboBox_Trainer_Class.Items.Add(x);
             }
             for (int x = 0; x <= 255; x++)
             {
                 // The 256 entries match the range of one stored byte. The largest shown amount is
                 // 255 * 40 = 10200.
                 comboBox_Money.Items.Add(x * 40);
+            }
+            for (int x = 0; x <= 615; x++)
+            {
+                comboBox_TrainerID.Items.Add(x);
+            }
+            for (int x = 0; x <= 649; x++)
+            {
+                comboBox_Pokemon_1_Pokemon.Items.Add(x);
+                comboBox_Pokemon_2_Pokemon.Items.Add(x);
+                comboBox_Pokemon_3_Pokemon.Items.Add(x);
+                comboBox_Pokemon_4_Pokemon.Items.Add(x);
+                comboBox_Pokemon_5_Pokemon.Items.Add(x);
+                comboBox_Pokemon_6_Pokemon.Items.Add(x);
+            }
+            for (int x = 0; x <= 559; x++)
+            {
+                comboBox_Pokemon_1_Move_1.Items.Add(x);
+                comboBox_Pokemon_1_Move_2.Items.Add(x);
+                comboBox_Pokemon_1_Move_3.Items.Add(x);
+                comboBox_Pokemon_1_Move_4.Items.Add(x);
+                comboBox_Pokemon_2_Move_1.Items.Add(x);
+                comboBox_Pokemon_2_Move_2.Items.Add(x);
+                comboBox_Pokemon_2_Move_3.Items.Add(x);
+                comboBox_Pokemon_2_Move_4.Items.Add(x);
+                comboBox_Pokemon_3_Move_1.Items.Add(x);
+                comboBox_Pokemon_3_Move_2.Items.Add(x);
+                comboBox_Pokemon_3_Move_3.Items.Add(x);
+                comboBox_Pokemon_3_Move_4.Items.Add(x);
+                comboBox_Pokemon_4_Move_1.Items.Add(x);
+                comboBox_Pokemon_4_Move_2.Items.Add(x);
+                comboBox_Pokemon_4_Move_3.Items.Add(x);
+                comboBox_Pokemon_4_Move_4.Items.Add(x);
+                comboBox_Pokemon_5_Move_1.Items.Add(x);
+                comboBox_Pokemon_5_Move_2.Items.Add(x);
+                comboBox_Pokemon_5_Move_3.Items.Add(x);
+                comboBox_Pokemon_5_Move_4.Items.Add(x);
+                comboBox_Pokemon_6_Move_1.Items.Add(x);
+                comboBox_Pokemon_6_Move_2.Items.Add(x);
+                comboBox_Pokemon_6_Move_3.Items.Add(x);
+                comboBox_Pokemon_6_Move_4.Items.Add(x);
+            }
+            for (int x = 0; x <= 638; x++)
+            {
+                comboBox_Pokemon_1_Item.Items.Add(x);
+                comboBox_Pokemon_2_Item.Items.Add(x);
+                comboBox_Pokemon_3_Item.Items.Add(x);
+                comboBox_Pokemon_4_Item.Items.Add(x);
+                comboBox_Pokemon_5_Item.Items.Add(x);
+                comboBox_Pokemon_6_Item.Items.Add(x);
+                comboBox_Item_1.Items.Add(x);
+                comboBox_Item_2.Items.Add(x);
+                comboBox_Item_3.Items.Add(x);
+                comboBox_Item_4.Items.Add(x);
             }
           
             //Set all indexes to 0

@@ -472,5 +472,40 @@ namespace BWTE
                     break;
             }
         }
+
+        /// <summary>
+        /// Writes the trainer boxes back into trdata in the layout Readtrdata reads. The loaded
+        /// buffer is written over in place from byte 0, so the bytes that no box shows (13 to 16,
+        /// 18, 19 and any past them) keep the values they were loaded with.
+        /// </summary>
+        private void writetrdata() {
+            trdata.Position = 0;
+            // Byte 0 is the party format, as set from the file or by the two checkboxes.
+            trdata.WriteByte(pokeformat);
+            trdata.WriteByte((byte)comboBox_Trainer_Class.SelectedIndex);
+            trdata.WriteByte((byte)comboBox_Battle_Type.SelectedIndex);
+            // The count is taken from its box here, so writetrpoke, which Save runs next, writes a
+            // party of the count that is saved.
+            pokenumber = comboBox_Number_of_Pokemon.SelectedIndex;
+            trdata.WriteByte((byte)pokenumber);
+            // Bytes 4 to 11 are the four items, each 16-bit little-endian and split the same way
+            // as in writetrpoke.
+            trdata.WriteByte((byte)(comboBox_Item_1.SelectedIndex - comboBox_Item_1.SelectedIndex / 256 * 256));
+            trdata.WriteByte((byte)(comboBox_Item_1.SelectedIndex / 256));
+            trdata.WriteByte((byte)(comboBox_Item_2.SelectedIndex - comboBox_Item_2.SelectedIndex / 256 * 256));
+            trdata.WriteByte((byte)(comboBox_Item_2.SelectedIndex / 256));
+            trdata.WriteByte((byte)(comboBox_Item_3.SelectedIndex - comboBox_Item_3.SelectedIndex / 256 * 256));
+            trdata.WriteByte((byte)(comboBox_Item_3.SelectedIndex / 256));
+            trdata.WriteByte((byte)(comboBox_Item_4.SelectedIndex - comboBox_Item_4.SelectedIndex / 256 * 256));
+            trdata.WriteByte((byte)(comboBox_Item_4.SelectedIndex / 256));
+            trdata.WriteByte((byte)comboBox_Unknown.SelectedIndex);
+            // Bytes 13 to 16 are passed over, as Readtrdata passes over them.
+            trdata.Position += 1;
+            trdata.Position += 1;
+            trdata.Position += 1;
+            trdata.Position += 1;
+            // Byte 17 is the money index, not the amount shown.
+            trdata.WriteByte((byte)comboBox_Money.SelectedIndex);
+        }
     }
 }
