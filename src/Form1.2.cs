@@ -203,6 +203,8 @@ namespace BWTE
                 // AllDirectories also takes files from subfolders, and those shift the
                 // index-to-file pairing.
                 trdatapaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.AllDirectories);
+                // Sorted by name, so index N is the Nth file in both folders on every system.
+                Array.Sort(trdatapaths);
                 open1 = true;
                 // Each folder can be chosen only once per run, since its button stays disabled
                 // afterwards.
@@ -236,6 +238,8 @@ namespace BWTE
                 // Same rules as the trainer data folder. Index N here must be the party file of
                 // trainer N there.
                 trpokepaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.AllDirectories);
+                // Sorted by name, so index N is the Nth file in both folders on every system.
+                Array.Sort(trpokepaths);
                 open2 = true;
                 button_trpoke.Enabled = false;
                 if (open1 && open2)
@@ -474,6 +478,10 @@ namespace BWTE
             // selection.
             trdata.Position += 1;
             trdata.Position += 1;
+            // Both checkbox handlers run for the new pokenumber, since a box whose state does not
+            // change below raises no event and would keep the previous trainer's pickers.
+            checkBox_Moves_CheckedChanged(checkBox_Moves, EventArgs.Empty);
+            checkBox_Item_CheckedChanged(checkBox_Item, EventArgs.Empty);
             // Go back to byte 0 to read the format flags after the fields that follow it.
             trdata.Position = 0;
             pokeformat = (byte)trdata.ReadByte();
