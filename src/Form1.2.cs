@@ -226,6 +226,8 @@ namespace BWTE
                     comboBox_Item_4.Enabled = true;
                     comboBox_Unknown.Enabled = true;
                     comboBox_Money.Enabled = true;
+                    // Form1_Load chose the trainer while Start was true, so it is read here.
+                    comboBox_TrainerID_SelectedIndexChanged(comboBox_TrainerID, EventArgs.Empty);
                 }
             }
         }
@@ -257,6 +259,8 @@ namespace BWTE
                     comboBox_Item_4.Enabled = true;
                     comboBox_Unknown.Enabled = true;
                     comboBox_Money.Enabled = true;
+                    // Form1_Load chose the trainer while Start was true, so it is read here.
+                    comboBox_TrainerID_SelectedIndexChanged(comboBox_TrainerID, EventArgs.Empty);
                 }
             }
         }
