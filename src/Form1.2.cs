@@ -200,11 +200,12 @@ namespace BWTE
             if (fbd.ShowDialog() == DialogResult.OK)
             {
                 // GetFiles replaces the 616-slot array with one sized to the folder.
-                // AllDirectories also takes files from subfolders, and those shift the
+                // Only the folder itself is read, since files in subfolders would shift the
                 // index-to-file pairing.
-                trdatapaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.AllDirectories);
-                // Sorted by name, so index N is the Nth file in both folders on every system.
-                Array.Sort(trdatapaths);
+                trdatapaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.TopDirectoryOnly);
+                // Shorter names first, then by name, so 2.bin comes before 10.bin and index N is
+                // the Nth file in both folders on every system.
+                Array.Sort(trdatapaths, (a, b) => a.Length != b.Length ? a.Length - b.Length : string.Compare(a, b));
                 open1 = true;
                 // Each folder can be chosen only once per run, since its button stays disabled
                 // afterwards.
@@ -239,9 +240,10 @@ namespace BWTE
             {
                 // Same rules as the trainer data folder. Index N here must be the party file of
                 // trainer N there.
-                trpokepaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.AllDirectories);
-                // Sorted by name, so index N is the Nth file in both folders on every system.
-                Array.Sort(trpokepaths);
+                trpokepaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.TopDirectoryOnly);
+                // Shorter names first, then by name, so 2.bin comes before 10.bin and index N is
+                // the Nth file in both folders on every system.
+                Array.Sort(trpokepaths, (a, b) => a.Length != b.Length ? a.Length - b.Length : string.Compare(a, b));
                 open2 = true;
                 button_trpoke.Enabled = false;
                 if (open1 && open2)
