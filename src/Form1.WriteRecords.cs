@@ -28,8 +28,8 @@ namespace BWTE
                     // The loop counter selects which slot's controls are read, so slots beyond
                     // pokenumber are never read and their boxes may hold anything. A count above 6
                     // finds no matching case for 7 and up, so at most six entries are written.
-                    for (int num1 = 1; num1 <= pokenumber; num1 ++) {
-                        switch (num1) {
+                    for (int i = 1; i <= pokenumber; i++) {
+                        switch (i) {
                             // The same eight bytes open every entry in all four layouts. Any
                             // change to this block has to be made in every case of every layout,
                             // or entries of one slot or layout will differ in size and the offsets
@@ -128,8 +128,8 @@ namespace BWTE
                 // Layout 1 is the shared 8-byte block followed by four moves, 16 bytes per entry,
                 // with no item field.
                 case 1:
-                    for (int num1 = 1; num1 <= pokenumber; num1 ++) {
-                        switch (num1) {
+                    for (int i = 1; i <= pokenumber; i++) {
+                        switch (i) {
                             case 1:
                                 trpoke.WriteByte((byte)comboBox_Pokemon_1_Difficulty.SelectedIndex);
                                 trpoke.WriteByte((byte)comboBox_Pokemon_1_Unknown.SelectedIndex);
@@ -251,8 +251,8 @@ namespace BWTE
                 // Layout 2 is the shared 8-byte block followed by the held item, 10 bytes per
                 // entry, with no move fields.
                 case 2:
-                    for (int num1 = 1; num1 <= pokenumber; num1 ++) {
-                        switch (num1) {
+                    for (int i = 1; i <= pokenumber; i++) {
+                        switch (i) {
                             case 1:
                                 trpoke.WriteByte((byte)comboBox_Pokemon_1_Difficulty.SelectedIndex);
                                 trpoke.WriteByte((byte)comboBox_Pokemon_1_Unknown.SelectedIndex);
@@ -339,8 +339,8 @@ namespace BWTE
                 // at offsets 10 to 17, for 18 bytes per entry. The item sits before the moves, so
                 // each move here is two bytes later than in layout 1.
                 case 3:
-                    for (int num1 = 1; num1 <= pokenumber; num1 ++) {
-                        switch (num1) {
+                    for (int i = 1; i <= pokenumber; i++) {
+                        switch (i) {
                             case 1:
                                 trpoke.WriteByte((byte)comboBox_Pokemon_1_Difficulty.SelectedIndex);
                                 trpoke.WriteByte((byte)comboBox_Pokemon_1_Unknown.SelectedIndex);
