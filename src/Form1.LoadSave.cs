@@ -202,7 +202,7 @@ namespace BWTE
                 // GetFiles replaces the 616-slot array with one sized to the folder.
                 // Only the folder itself is read, since files in subfolders would shift the
                 // index-to-file pairing.
-                trdatapaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.TopDirectoryOnly);
+                trdatapaths = Directory.GetFiles(fbd.SelectedPath, "*.*", SearchOption.TopDirectoryOnly);
                 // Shorter names first, then by name, so 2.bin comes before 10.bin and index N is
                 // the Nth file in both folders on every system.
                 Array.Sort(trdatapaths, (a, b) => a.Length != b.Length ? a.Length - b.Length : string.Compare(a, b));
@@ -240,7 +240,7 @@ namespace BWTE
             {
                 // Same rules as the trainer data folder. Index N here must be the party file of
                 // trainer N there.
-                trpokepaths = System.IO.Directory.GetFiles(fbd.SelectedPath, "*.*", System.IO.SearchOption.TopDirectoryOnly);
+                trpokepaths = Directory.GetFiles(fbd.SelectedPath, "*.*", SearchOption.TopDirectoryOnly);
                 // Shorter names first, then by name, so 2.bin comes before 10.bin and index N is
                 // the Nth file in both folders on every system.
                 Array.Sort(trpokepaths, (a, b) => a.Length != b.Length ? a.Length - b.Length : string.Compare(a, b));
@@ -286,7 +286,7 @@ namespace BWTE
                 // The same index picks both files. This only pairs a trainer's data with its own
                 // party if both folders list their files in the same order and with the same
                 // count.
-                FileStream fs = File.OpenRead(@trdatapaths[comboBox_TrainerID.SelectedIndex]);
+                FileStream fs = File.OpenRead(trdatapaths[comboBox_TrainerID.SelectedIndex]);
                 BinaryReader br = new BinaryReader(fs);
                 // A fresh stream replaces the one for the previous trainer, so no bytes from a
                 // longer earlier file are left at the end.
@@ -302,7 +302,7 @@ namespace BWTE
                 // open while the user edits.
                 br.Close();
                 Readtrdata();
-                fs = File.OpenRead(@trpokepaths[comboBox_TrainerID.SelectedIndex]);
+                fs = File.OpenRead(trpokepaths[comboBox_TrainerID.SelectedIndex]);
                 br = new BinaryReader(fs);
                 trpoke = new MemoryStream(0);
                 trpoke.Position = 0;
